@@ -10,7 +10,7 @@ namespace WelnoTia
     public partial class frmMainForm : Form
     {
         //Custom string array to hold cluster information in it
-        string[] clusterAddress = new string[50];
+        string[] clusterAddress = new string[35];
 
 
         public frmMainForm()
@@ -18,8 +18,8 @@ namespace WelnoTia
             InitializeComponent();
 
             // The text before "?" is the cluster address list and the text after it is the access
-            // profile file to connect with. Only indexes 0 to 34 are assigned, so the rest of the
-            // 50 slots stay null.
+            // profile file to connect with. Indexes 0 to 34 fill all 35 slots, so the list that
+            // Form1_Load binds holds no null entry.
             clusterAddress[0] = "203.0.113.56?us1_profile1_rwqe.pea";
             clusterAddress[1] = "203.0.113.56?us1_profile2_rwqedp.pea";
             clusterAddress[2] = "203.0.113.56?us1_profile3_rwqedpD.pea";
