@@ -825,9 +825,9 @@ namespace WelnoTia
         public override bool Equals(Object JalririaCenteraClusterInfoItemObj)
         {
             JalririaCenteraClusterInfoItem temp = new JalririaCenteraClusterInfoItem();
-            // An argument of another type throws InvalidCastException here, outside the try
-            // blocks. A null argument casts fine and then makes the first comparison return false.
-            temp = (JalririaCenteraClusterInfoItem)JalririaCenteraClusterInfoItemObj;
+            // An argument of another type, like a null one, gives null here and then makes the
+            // first comparison return false.
+            temp = JalririaCenteraClusterInfoItemObj as JalririaCenteraClusterInfoItem;
             
             String varValue1 = "";
             String varValue2 = "";
@@ -846,8 +846,8 @@ namespace WelnoTia
             }
             catch
             {
-                // This is reached when the argument is null, because reading temp's property
-                // throws.
+                // This is reached when the argument is null or of another type, because reading
+                // temp's property throws.
                 return false;
             }
             

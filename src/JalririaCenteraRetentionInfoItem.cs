@@ -261,9 +261,9 @@ namespace WelnoTia
         public override bool Equals(Object JalririaCenteraRetentionInfoItemObj)
         {
             JalririaCenteraRetentionInfoItem temp = new JalririaCenteraRetentionInfoItem();
-            // An argument of another type throws InvalidCastException here, outside the try
-            // blocks. A null argument casts fine and then makes the first comparison return false.
-            temp = (JalririaCenteraRetentionInfoItem)JalririaCenteraRetentionInfoItemObj;
+            // An argument of another type, like a null one, gives null here and then makes the
+            // first comparison return false.
+            temp = JalririaCenteraRetentionInfoItemObj as JalririaCenteraRetentionInfoItem;
             
             String varValue1 = "";
             String varValue2 = "";
@@ -282,8 +282,8 @@ namespace WelnoTia
             }
             catch
             {
-                // This is reached when the argument is null, because reading temp's property
-                // throws.
+                // This is reached when the argument is null or of another type, because reading
+                // temp's property throws.
                 return false;
             }
             

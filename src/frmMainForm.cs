@@ -65,9 +65,9 @@ namespace WelnoTia
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Guards only against an empty string. The selected entry's text is used as the
-            // connection string as it stands.
-            if (cmbPoolAddress.SelectedValue.ToString() == "") { return; } //This should never be triggered
+            // Guards against no selected entry, as when the box's text is cleared or edited, and an
+            // empty string. The selected entry's text is used as the connection string as it stands.
+            if (cmbPoolAddress.SelectedValue == null || cmbPoolAddress.SelectedValue.ToString() == "") { return; }
 
             //Otherwise, show the properties for whatever was selected
             GetCenteraPoolInfo(cmbPoolAddress.SelectedValue.ToString());
@@ -297,14 +297,17 @@ namespace WelnoTia
                      "Please make sure that the appropriate ports are open.\n" +
                      "This could be a result of a firewall restriction");
                 }
-                // Any other library error ends here without a message to the user.
+                // Any other library error is passed on as it is, after the same cursor reset.
                 string sErrorInfo = e.errorInfo.ToString();
+                this.Cursor = Cursors.Default;
+                throw;
             }
             catch (Exception)
             {
-                // Any non-library exception, including the file writes, is swallowed here after
-                // the cursor is restored.
+                // Any non-library exception, including the file writes, is passed on after the
+                // cursor is restored.
                 this.Cursor = Cursors.Default;
+                throw;
             }
 
             this.Cursor = Cursors.Default;

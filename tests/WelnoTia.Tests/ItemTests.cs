@@ -24,6 +24,7 @@ namespace WelnoTia.Tests
             copy.Replicaaddress = "other";
             Assert.False(item.Equals(copy));
             Assert.False(item.Equals(null));
+            Assert.False(item.Equals("id"));
 
             Assert.Throws<NullReferenceException>(() => item.Clusterid = null);
             Assert.Equal("id", item.Clusterid);
@@ -45,6 +46,7 @@ namespace WelnoTia.Tests
             copy.Retentiondefault = "8";
             Assert.False(item.Equals(copy));
             Assert.False(item.Equals(null));
+            Assert.False(item.Equals("id"));
 
             Assert.Throws<NullReferenceException>(() => item.Fixedretentionmin = null);
             Assert.False(item.IsFixedretentionminDirty);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
@@ -75,6 +76,14 @@ namespace WelnoTia.Tests
             Assert.Equal(6, pools.SelectedIndex);
             Assert.Equal("203.0.113.64?us3_profile1_rqecw.pea", pools.Text);
 
+            // A key typed into the box's text (Mono's textbox_ctrl), as a user edits it, leaves no
+            // entry selected: clicking then asks nothing of any pool.
+            BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+            Control text = (Control)typeof(ComboBox).GetField("textbox_ctrl", hidden).GetValue(pools);
+            typeof(Control).GetMethod("OnKeyPress", hidden).Invoke(text, new object[] { new KeyPressEventArgs('x') });
+            Find<Button>("btnGetClusterInfo").PerformClick();
+            Assert.Equal("", Find<RichTextBox>("rtb").Text);
+
             Find<Button>("btnCancle").PerformClick();
             Assert.False(form.Visible);
         }
@@ -144,6 +153,19 @@ namespace WelnoTia.Tests
         {
             Exception e = Assert.ThrowsAny<Exception>(() => GetClusterInfo(6, false));
             Assert.StartsWith("Could Not Connect To The Centera pool.", e.Message);
+        }
+
+        [Fact]
+        public void OtherLibraryErrorsAndFailedSavesReachTheUser()
+        {
+            File.WriteAllText(Path.Combine(folder, "203.0.113.64"), Cluster31.Replace("HoldPools=default\n", ""));
+            Exception e = Assert.ThrowsAny<Exception>(() => GetClusterInfo(6, false));
+            Assert.Contains("HoldPools", e.Message);
+
+            // A folder already holds the name of the file to write.
+            File.WriteAllText(Path.Combine(folder, "203.0.113.64"), Cluster31);
+            Directory.CreateDirectory("Cstr_c31-test.xml");
+            Assert.ThrowsAny<Exception>(() => GetClusterInfo(6, true));
         }
     }
 }
