@@ -740,65 +740,21 @@ namespace WelnoTia
             // Starts from a new instance, so every flag on the copy is false.
             JalririaCenteraClusterInfoItem cloneJalririaCenteraClusterInfoItemObj = new JalririaCenteraClusterInfoItem();
             
-            String Clusterid_Value = "";
-            Clusterid_Value = this.Clusterid;
-            cloneJalririaCenteraClusterInfoItemObj.m_Clusterid = Clusterid_Value;
-            
-            String Clustername_Value = "";
-            Clustername_Value = this.Clustername;
-            cloneJalririaCenteraClusterInfoItemObj.m_Clustername = Clustername_Value;
-            
-            String Centrastarversion_Value = "";
-            Centrastarversion_Value = this.Centrastarversion;
-            cloneJalririaCenteraClusterInfoItemObj.m_Centrastarversion = Centrastarversion_Value;
-            
-            String Sdkversion_Value = "";
-            Sdkversion_Value = this.Sdkversion;
-            cloneJalririaCenteraClusterInfoItemObj.m_Sdkversion = Sdkversion_Value;
-            
-            String Capacity_Value = "";
-            Capacity_Value = this.Capacity;
-            cloneJalririaCenteraClusterInfoItemObj.m_Capacity = Capacity_Value;
-            
-            String Freespace_Value = "";
-            Freespace_Value = this.Freespace;
-            cloneJalririaCenteraClusterInfoItemObj.m_Freespace = Freespace_Value;
-            
-            String Blobnamingschemes_Value = "";
-            Blobnamingschemes_Value = this.Blobnamingschemes;
-            cloneJalririaCenteraClusterInfoItemObj.m_Blobnamingschemes = Blobnamingschemes_Value;
-            
-            String Centeraedition_Value = "";
-            Centeraedition_Value = this.Centeraedition;
-            cloneJalririaCenteraClusterInfoItemObj.m_Centeraedition = Centeraedition_Value;
-            
-            String Clipbuffersize_Value = "";
-            Clipbuffersize_Value = this.Clipbuffersize;
-            cloneJalririaCenteraClusterInfoItemObj.m_Clipbuffersize = Clipbuffersize_Value;
-            
-            String Deleteallowed_Value = "";
-            Deleteallowed_Value = this.Deleteallowed;
-            cloneJalririaCenteraClusterInfoItemObj.m_Deleteallowed = Deleteallowed_Value;
-            
-            String Deletionslogged_Value = "";
-            Deletionslogged_Value = this.Deletionslogged;
-            cloneJalririaCenteraClusterInfoItemObj.m_Deletionslogged = Deletionslogged_Value;
-            
-            String Existsallowed_Value = "";
-            Existsallowed_Value = this.Existsallowed;
-            cloneJalririaCenteraClusterInfoItemObj.m_Existsallowed = Existsallowed_Value;
-            
-            String Queryallowed_Value = "";
-            Queryallowed_Value = this.Queryallowed;
-            cloneJalririaCenteraClusterInfoItemObj.m_Queryallowed = Queryallowed_Value;
-            
-            String Retentiondefault_Value = "";
-            Retentiondefault_Value = this.Retentiondefault;
-            cloneJalririaCenteraClusterInfoItemObj.m_Retentiondefault = Retentiondefault_Value;
-            
-            String Replicaaddress_Value = "";
-            Replicaaddress_Value = this.Replicaaddress;
-            cloneJalririaCenteraClusterInfoItemObj.m_Replicaaddress = Replicaaddress_Value;
+            cloneJalririaCenteraClusterInfoItemObj.m_Clusterid = this.Clusterid;
+            cloneJalririaCenteraClusterInfoItemObj.m_Clustername = this.Clustername;
+            cloneJalririaCenteraClusterInfoItemObj.m_Centrastarversion = this.Centrastarversion;
+            cloneJalririaCenteraClusterInfoItemObj.m_Sdkversion = this.Sdkversion;
+            cloneJalririaCenteraClusterInfoItemObj.m_Capacity = this.Capacity;
+            cloneJalririaCenteraClusterInfoItemObj.m_Freespace = this.Freespace;
+            cloneJalririaCenteraClusterInfoItemObj.m_Blobnamingschemes = this.Blobnamingschemes;
+            cloneJalririaCenteraClusterInfoItemObj.m_Centeraedition = this.Centeraedition;
+            cloneJalririaCenteraClusterInfoItemObj.m_Clipbuffersize = this.Clipbuffersize;
+            cloneJalririaCenteraClusterInfoItemObj.m_Deleteallowed = this.Deleteallowed;
+            cloneJalririaCenteraClusterInfoItemObj.m_Deletionslogged = this.Deletionslogged;
+            cloneJalririaCenteraClusterInfoItemObj.m_Existsallowed = this.Existsallowed;
+            cloneJalririaCenteraClusterInfoItemObj.m_Queryallowed = this.Queryallowed;
+            cloneJalririaCenteraClusterInfoItemObj.m_Retentiondefault = this.Retentiondefault;
+            cloneJalririaCenteraClusterInfoItemObj.m_Replicaaddress = this.Replicaaddress;
             
             return cloneJalririaCenteraClusterInfoItemObj;
         }

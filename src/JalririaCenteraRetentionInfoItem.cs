@@ -224,21 +224,10 @@ namespace WelnoTia
         {
             JalririaCenteraRetentionInfoItem cloneJalririaCenteraRetentionInfoItemObj = new JalririaCenteraRetentionInfoItem();
             
-            String Variableretentionmax_Value = "";
-            Variableretentionmax_Value = this.Variableretentionmax;
-            cloneJalririaCenteraRetentionInfoItemObj.m_Variableretentionmax = Variableretentionmax_Value;
-            
-            String Fixedretentionmin_Value = "";
-            Fixedretentionmin_Value = this.Fixedretentionmin;
-            cloneJalririaCenteraRetentionInfoItemObj.m_Fixedretentionmin = Fixedretentionmin_Value;
-            
-            String Fixedretentionmax_Value = "";
-            Fixedretentionmax_Value = this.Fixedretentionmax;
-            cloneJalririaCenteraRetentionInfoItemObj.m_Fixedretentionmax = Fixedretentionmax_Value;
-            
-            String Retentiondefault_Value = "";
-            Retentiondefault_Value = this.Retentiondefault;
-            cloneJalririaCenteraRetentionInfoItemObj.m_Retentiondefault = Retentiondefault_Value;
+            cloneJalririaCenteraRetentionInfoItemObj.m_Variableretentionmax = this.Variableretentionmax;
+            cloneJalririaCenteraRetentionInfoItemObj.m_Fixedretentionmin = this.Fixedretentionmin;
+            cloneJalririaCenteraRetentionInfoItemObj.m_Fixedretentionmax = this.Fixedretentionmax;
+            cloneJalririaCenteraRetentionInfoItemObj.m_Retentiondefault = this.Retentiondefault;
             
             return cloneJalririaCenteraRetentionInfoItemObj;
         }
