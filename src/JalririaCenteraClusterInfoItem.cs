@@ -780,10 +780,9 @@ namespace WelnoTia
         /// </summary>
         public override bool Equals(Object JalririaCenteraClusterInfoItemObj)
         {
-            JalririaCenteraClusterInfoItem temp = new JalririaCenteraClusterInfoItem();
             // An argument of another type, like a null one, gives null here and then makes the
             // first comparison return false.
-            temp = JalririaCenteraClusterInfoItemObj as JalririaCenteraClusterInfoItem;
+            JalririaCenteraClusterInfoItem temp = JalririaCenteraClusterInfoItemObj as JalririaCenteraClusterInfoItem;
             
             String varValue1 = "";
             String varValue2 = "";

@@ -249,10 +249,9 @@ namespace WelnoTia
         /// </summary>
         public override bool Equals(Object JalririaCenteraRetentionInfoItemObj)
         {
-            JalririaCenteraRetentionInfoItem temp = new JalririaCenteraRetentionInfoItem();
             // An argument of another type, like a null one, gives null here and then makes the
             // first comparison return false.
-            temp = JalririaCenteraRetentionInfoItemObj as JalririaCenteraRetentionInfoItem;
+            JalririaCenteraRetentionInfoItem temp = JalririaCenteraRetentionInfoItemObj as JalririaCenteraRetentionInfoItem;
             
             String varValue1 = "";
             String varValue2 = "";
