@@ -163,9 +163,8 @@ namespace WelnoTia
                     {
                         fullPoolInfo = fullPoolInfo + "\nCluster PoolProfiles:          " + pool.PoolProfiles;
                     }
-                    catch (EMC.Centera.FPTypes.FPLibraryException x)
+                    catch (EMC.Centera.FPTypes.FPLibraryException)
                     {
-                        string mytype = x.GetType().ToString();
                         fullPoolInfo = fullPoolInfo + "\nCluster PoolProfiles:         Not Supported";
                     }
                     catch 
@@ -180,9 +179,8 @@ namespace WelnoTia
                     {
                         fullPoolInfo = fullPoolInfo + "\nCluster PoolMappings:         " + pool.PoolMappings;
                     }
-                    catch (EMC.Centera.FPTypes.FPLibraryException x)
+                    catch (EMC.Centera.FPTypes.FPLibraryException)
                     {
-                        string mytype = x.GetType().ToString();
                         fullPoolInfo = fullPoolInfo + "\nCluster PoolMappings:         Not Supported";
                     }
                     catch
@@ -298,7 +296,6 @@ namespace WelnoTia
                      "This could be a result of a firewall restriction");
                 }
                 // Any other library error is passed on as it is, after the same cursor reset.
-                string sErrorInfo = e.errorInfo.ToString();
                 this.Cursor = Cursors.Default;
                 throw;
             }

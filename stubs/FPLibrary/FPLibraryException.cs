@@ -9,15 +9,9 @@ namespace EMC.Centera.FPTypes
     /// </summary>
     public class FPLibraryException : Exception
     {
-        /// <summary>
-        /// The error as "error: NUMBER, error text: TEXT".
-        /// </summary>
-        public readonly string errorInfo;
-
         public FPLibraryException(int error, string errorText)
             : base("error: " + error + ", error text: " + errorText)
         {
-            errorInfo = Message;
         }
     }
 }
