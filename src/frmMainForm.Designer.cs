@@ -25,7 +25,7 @@ namespace WelnoTia {
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMainForm));
             this.btnGetClusterInfo = new System.Windows.Forms.Button();
-            this.btnCancle = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.lblSaved = new System.Windows.Forms.Label();
@@ -51,15 +51,15 @@ namespace WelnoTia {
             this.btnGetClusterInfo.UseVisualStyleBackColor = true;
             this.btnGetClusterInfo.Click += new System.EventHandler(this.button1_Click);
             // 
-            // btnCancle
+            // btnCancel
             // 
-            this.btnCancle.Location = new System.Drawing.Point(385, 529);
-            this.btnCancle.Name = "btnCancle";
-            this.btnCancle.Size = new System.Drawing.Size(122, 29);
-            this.btnCancle.TabIndex = 2;
-            this.btnCancle.Text = "&Cancel";
-            this.btnCancle.UseVisualStyleBackColor = true;
-            this.btnCancle.Click += new System.EventHandler(this.btnCancle_Click);
+            this.btnCancel.Location = new System.Drawing.Point(385, 529);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(122, 29);
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Text = "&Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // tabControl1
             // 
@@ -160,7 +160,7 @@ namespace WelnoTia {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(515, 569);
             this.Controls.Add(this.tabControl1);
-            this.Controls.Add(this.btnCancle);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnGetClusterInfo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.HelpButton = true;
@@ -182,7 +182,7 @@ namespace WelnoTia {
         #endregion
 
         private System.Windows.Forms.Button btnGetClusterInfo;
-        private System.Windows.Forms.Button btnCancle;
+        private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.ComboBox cmbPoolAddress;

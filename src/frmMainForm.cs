@@ -319,7 +319,7 @@ namespace WelnoTia
             cmbPoolAddress.SelectedIndex = 6;
         }
 
-        private void btnCancle_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -84,7 +84,7 @@ namespace WelnoTia.Tests
             Find<Button>("btnGetClusterInfo").PerformClick();
             Assert.Equal("", Find<RichTextBox>("rtb").Text);
 
-            Find<Button>("btnCancle").PerformClick();
+            Find<Button>("btnCancel").PerformClick();
             Assert.False(form.Visible);
         }
 
