@@ -243,10 +243,10 @@ namespace WelnoTia
                         // "Cstr_" plus the trimmed cluster ID, so an ID of " abc " gives
                         // Cstr_abc.xml.
                         System.IO.StreamWriter myWriter = new System.IO.StreamWriter("Cstr_" + pool.ClusterID.Trim() + ".xml");
-                        XmlSerializer mySerizlizer = new XmlSerializer(typeof(JalririaCenteraClusterInfoItem));
+                        XmlSerializer mySerializer = new XmlSerializer(typeof(JalririaCenteraClusterInfoItem));
 
                         //This line dumps the values of an object of JalririaCenteraClusterInfoItem into an XML file...
-                        mySerizlizer.Serialize(myWriter, myCenteraClusterInfo);
+                        mySerializer.Serialize(myWriter, myCenteraClusterInfo);
                         myWriter.Close();
 
                         // The retention file is written only when the "3.1" test passed above.
@@ -261,12 +261,12 @@ namespace WelnoTia
                             myThreadLock.ReleaseMutex();
 
                             System.IO.StreamWriter myRtnWriter = new System.IO.StreamWriter("Rtn_" + pool.ClusterID.Trim() + ".xml");
-                            XmlSerializer myRtnSerizlizer = new XmlSerializer(typeof(JalririaCenteraRetentionInfoItem));
+                            XmlSerializer myRtnSerializer = new XmlSerializer(typeof(JalririaCenteraRetentionInfoItem));
 
 
 
                             //This line dumps the values of an object of JalririaCenteraRetentionInfoItem into an XML file...
-                            myRtnSerizlizer.Serialize(myRtnWriter, myCenteraRetentionInfo);
+                            myRtnSerializer.Serialize(myRtnWriter, myCenteraRetentionInfo);
                             myRtnWriter.Close();
 
                         }
