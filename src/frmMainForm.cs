@@ -74,7 +74,7 @@ namespace WelnoTia
         }
 
         //Attempt to Get an instance of the pool. Dump them into a text box.
-        private void GetCenteraPoolInfo(string PoolID)
+        private void GetCenteraPoolInfo(string PoolAddress)
         {
             string fullPoolInfo = "";
             string fullRetInfo = "";
@@ -92,7 +92,7 @@ namespace WelnoTia
             {
                 // The using block disposes the pool when the block ends, including when an
                 // exception leaves it early.
-                using (FPPool pool = new FPPool(PoolID))
+                using (FPPool pool = new FPPool(PoolAddress))
                 {
                     #region Cluster Info To Save
 
