@@ -49,7 +49,7 @@ namespace WelnoTia {
             this.btnGetClusterInfo.TabIndex = 0;
             this.btnGetClusterInfo.Text = "Get Cluster Info";
             this.btnGetClusterInfo.UseVisualStyleBackColor = true;
-            this.btnGetClusterInfo.Click += new System.EventHandler(this.button1_Click);
+            this.btnGetClusterInfo.Click += new System.EventHandler(this.btnGetClusterInfo_Click);
             // 
             // btnCancel
             // 
@@ -169,7 +169,7 @@ namespace WelnoTia {
             this.MinimizeBox = false;
             this.Name = "frmMainForm";
             this.Text = "Public Centera Pool/Cluster";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMainForm_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();

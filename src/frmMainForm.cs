@@ -19,7 +19,7 @@ namespace WelnoTia
 
             // The text before "?" is the cluster address list and the text after it is the access
             // profile file to connect with. Indexes 0 to 34 fill all 35 slots, so the list that
-            // Form1_Load binds holds no null entry.
+            // frmMainForm_Load binds holds no null entry.
             clusterAddress[0] = "203.0.113.56?us1_profile1_rwqe.pea";
             clusterAddress[1] = "203.0.113.56?us1_profile2_rwqedp.pea";
             clusterAddress[2] = "203.0.113.56?us1_profile3_rwqedpD.pea";
@@ -63,7 +63,7 @@ namespace WelnoTia
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnGetClusterInfo_Click(object sender, EventArgs e)
         {
             // Guards against no selected entry, as when the box's text is cleared or edited, and an
             // empty string. The selected entry's text is used as the connection string as it stands.
@@ -311,7 +311,7 @@ namespace WelnoTia
         }
 
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMainForm_Load(object sender, EventArgs e)
         {
             cmbPoolAddress.DataSource = clusterAddress;
             // Preselects entry 6 when the form loads. Keep this index within the assigned entries
